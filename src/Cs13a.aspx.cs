@@ -1,0 +1,157 @@
+namespace WebDemos 
+{
+	using System;
+	using System.Data;
+	using System.Web;
+	using System.Runtime.CompilerServices;
+	using System.Web.UI.WebControls;
+	using System.Web.UI.HtmlControls;
+	using MetaBuilders.WebControls;
+	using System.Data.OleDb; 
+
+	public class GridSelectionPage : System.Web.UI.Page
+	{
+		[AccessedThroughPropertyAttribute("Label1")]
+		private Label _Label1;
+
+		[AccessedThroughPropertyAttribute("Button1")]
+		private Button _Button1;
+
+		[AccessedThroughPropertyAttribute("DataGrid1")]
+		private DataGrid _DataGrid1;
+
+		private object designerPlaceholderDeclaration;
+	  
+		public GridSelectionPage()
+		{
+			Load += new System.EventHandler(Page_Load);
+			Init += new System.EventHandler(Page_Init);
+		}
+  
+		[System.Diagnostics.DebuggerStepThrough()]
+		private void InitializeComponent()
+		{
+		}
+
+		protected virtual DataGrid DataGrid1
+		{
+			get 
+			{ 
+				return _DataGrid1;
+			}
+
+			[MethodImpl(MethodImplOptions.Synchronized)] set 
+			{       
+			   if (_DataGrid1 != null) 
+			   {
+			   }
+			   
+				_DataGrid1 = value;
+
+				if (_DataGrid1 != null) 
+				{
+				}
+			}
+		}
+
+		protected virtual Button Button1
+		{
+			get 
+			{ 
+			   return _Button1;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)] set 
+			{                
+				if (_Button1 != null) _Button1.Click -= new System.EventHandler(Button1_Click);
+
+				_Button1 = value;
+
+				if (_Button1 != null) _Button1.Click += new System.EventHandler(Button1_Click);
+			}
+		}
+
+		protected virtual Label Label1
+		{
+			get 
+			{ 
+				return _Label1;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)] set 
+			{       
+				if (_Label1 != null) 
+				{
+				}
+			   
+				_Label1 = value;
+
+				if (_Label1 != null) 
+				{
+				}
+			}
+		}
+	 
+
+		private void Page_Init(System.Object sender, System.EventArgs e)
+		{
+			InitializeComponent();
+		}
+
+
+		private void Page_Load(System.Object sender, System.EventArgs e)
+		{
+			if (!IsPostBack)
+			{
+				BindGrid();
+			}
+		}
+
+		public void BindGrid() 
+		{
+			
+			String strSQL;
+			DataGrid oGrid;
+
+			strSQL = "Select top 10 * From Customers";
+			oGrid = DataGrid1;
+			oGrid.DataSource = CreateDataSet(strSQL);
+			oGrid.DataKeyField = "CustomerID";
+			oGrid.DataBind();
+			oGrid = null;
+		}
+
+		public DataSet CreateDataSet(string strSQL) 
+		{
+			string strProvider = String.Format("PROVIDER=Microsoft.Jet.OLEDB.4.0;DATA Source={0}",
+				Server.MapPath("~/webdb/Nwind.mdb"));
+    
+			OleDbConnection dbConnection = new OleDbConnection(strProvider);
+
+			OleDbDataAdapter dbAdapter = new OleDbDataAdapter(strSQL, dbConnection);
+			DataSet dbDataSet = new DataSet();
+			dbAdapter.Fill(dbDataSet);
+
+			return dbDataSet;
+		}
+
+		private void Button1_Click(object sender, System.EventArgs e)
+		{
+			MetaBuilders.WebControls.RowSelectorColumn selector = RowSelectorColumn.FindColumn(DataGrid1);
+
+			int[] iRows;
+			int iRow;
+			int i=0;
+			DataGridItem oSelItem;
+
+			
+			iRows = selector.SelectedIndexes;
+			for(i=0; i<iRows.Length; i++)
+			{
+				iRow = iRows[i];
+				oSelItem = DataGrid1.Items[iRow];
+
+				Label1.Text = Label1.Text + String.Format("<li>得意先ID {0} の 《 {1}》を選択しました!", 
+					DataGrid1.DataKeys[iRow],oSelItem.Cells[1].Text);
+			} 
+		}
+	}
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Collections;
+using System.Web.UI.WebControls;
+
+namespace WebDemos
+{
+    /// <summary>
+    /// DropDownBindingPage の概要の説明です。
+    /// </summary>
+    public class DropDownBindingPage : System.Web.UI.Page
+    {
+        protected virtual DropDownList DropDownList1 { get; set; }
+        protected virtual DropDownList DropDownList2 { get; set; }
+        protected virtual DropDownList DropDownList3 { get; set; }
+
+        public DropDownBindingPage()
+        {
+            Load += new EventHandler(Page_Load);
+            Init += new EventHandler(Page_Init);
+        }
+
+        #region Web フォーム デザイナで生成されたコード
+        private void InitializeComponent()
+        {
+        }
+
+        private new void Page_Init(System.Object sender, EventArgs e)
+        {
+            //
+            // CODEGEN: この呼び出しは、ASP.NET Web フォーム デザイナで必要とされます。
+            //
+            InitializeComponent();
+        }
+        #endregion
+
+        //Web フォーム デザイナによって生成されます。
+        private object designerPlaceholderDeclaration;
+
+        private new void Page_Load(System.Object sender, EventArgs e)
+        {
+            // Binding only on the first request keeps the lists filled from view state on
+            // postbacks; rebinding would reset any selection the visitor made.
+            if (!IsPostBack)
+            {
+                BindArrayList();
+                BindHashTable();
+                BindSortedList();
+                // The three Bind methods only set DataSource and field names, so nothing appears
+                // until this single DataBind call runs over the page.
+                Page.DataBind();
+            }
+        }
+
+        public void BindArrayList()
+        {
+            ArrayList a = new ArrayList();
+            ArrayList tempWith = a;
+            // The list holds ListItem objects, so the control takes text and value from each item
+            // and needs no DataTextField or DataValueField.
+            tempWith.Add(new ListItem("black", "#000000"));
+            tempWith.Add(new ListItem("silver", "#c0c0c0"));
+            tempWith.Add(new ListItem("gray", "#808080"));
+            DropDownList1.DataSource = a;
+        }
+
+        public void BindHashTable()
+        {
+            Hashtable a = new Hashtable();
+            Hashtable tempWith = a;
+            tempWith.Add("black", "#000000");
+            tempWith.Add("silver", "#c0c0c0");
+            tempWith.Add("gray", "#808080");
+            // Enumerating a Hashtable yields DictionaryEntry objects, whose Key and Value
+            // properties supply the item text and value; the order of the items is not defined.
+            DropDownList2.DataSource = a;
+            DropDownList2.DataTextField = "Key";
+            DropDownList2.DataValueField = "Value";
+        }
+
+        /// <summary>
+        /// Same entries as BindHashTable, but SortedList orders them by key, so the list shows
+        /// black, gray, silver.
+        /// </summary>
+        public void BindSortedList()
+        {
+            SortedList a = new SortedList();
+            SortedList tempWith = a;
+            // Add throws on a duplicate key, in both this list and the Hashtable above.
+            tempWith.Add("black", "#000000");
+            tempWith.Add("silver", "#c0c0c0");
+            tempWith.Add("gray", "#808080");
+            DropDownList3.DataSource = a;
+            DropDownList3.DataTextField = "Key";
+            DropDownList3.DataValueField = "Value";
+        }
+    }
+}
