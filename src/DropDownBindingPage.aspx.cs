@@ -55,12 +55,14 @@ namespace WebDemos
         {
             ArrayList a = new ArrayList();
             ArrayList tempWith = a;
-            // The list holds ListItem objects, so the control takes text and value from each item
-            // and needs no DataTextField or DataValueField.
+            // The list holds ListItem objects; the control takes each item's text and value from
+            // the Text and Value properties named below.
             tempWith.Add(new ListItem("black", "#000000"));
             tempWith.Add(new ListItem("silver", "#c0c0c0"));
             tempWith.Add(new ListItem("gray", "#808080"));
             DropDownList1.DataSource = a;
+            DropDownList1.DataTextField = "Text";
+            DropDownList1.DataValueField = "Value";
         }
 
         public void BindHashTable()
