@@ -140,11 +140,11 @@ namespace WebDemos
 		}
 
         /// <summary>
-        /// Appends to the label rather than replacing it, so repeated clicks accumulate entries if
-        /// the label keeps its text in view state.
+        /// Lists the ticked items in the label, replacing what an earlier click listed.
         /// </summary>
         private void btnSelect_Click(object sender, EventArgs e)
         {
+            Label1.Text = "";
             foreach (ListItem aListItem in CheckBoxList1.Items)
             {
                 if (aListItem.Selected)

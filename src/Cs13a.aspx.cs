@@ -144,6 +144,7 @@ namespace WebDemos
 
 			
 			iRows = selector.SelectedIndexes;
+			Label1.Text = "";
 			for(i=0; i<iRows.Length; i++)
 			{
 				iRow = iRows[i];

@@ -69,6 +69,9 @@ namespace WebDemos.Tests
 
 			await page.PostBack(null, (selectors[3], "on"), (selectors[0], "on"), ("Button1", "選択"));
 			Assert.Equal("<li>得意先ID AOYMA の 《 青山商事》を選択しました!<li>得意先ID FUJIS の 《 富士産業》を選択しました!", page.Label1);
+
+			await page.PostBack(null, (selectors[1], "on"), ("Button1", "選択"));
+			Assert.Equal("<li>得意先ID ASAHI の 《 朝日物産》を選択しました!", page.Label1);
 		}
 
 		private static string[] Selectors(WebForm page) =>

@@ -107,6 +107,9 @@ namespace WebDemos.Tests
 			await page.PostBack(null, ("CheckBoxList1$2", "Aqua"), ("CheckBoxList1$7", "Black"), ("btnSelect", "選択"));
 			Assert.Equal("<li>Aqua</li><li>Black</li>", page.Label1);
 
+			await page.PostBack(null, ("CheckBoxList1$7", "Black"), ("btnSelect", "選択"));
+			Assert.Equal("<li>Black</li>", page.Label1);
+
 			await page.PostBack(null, ("CheckBoxList1$2", "Aqua"), ("btnClear", "クリア"));
 			Assert.Equal(140, page.Choices("CheckBoxList1").Length);
 			Assert.DoesNotContain(page.Choices("CheckBoxList1"), c => c.EndsWith("*"));
