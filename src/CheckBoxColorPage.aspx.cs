@@ -101,7 +101,7 @@ namespace WebDemos
 		{    
 		}
 
-		private new void Page_Init(System.Object sender, EventArgs e)
+		private void Page_Init(System.Object sender, EventArgs e)
 		{
 			//
 			// CODEGEN: この呼び出しは、ASP.NET Web フォーム デザイナで必要とされます。
@@ -113,7 +113,7 @@ namespace WebDemos
 		//Web フォーム デザイナによって生成されます。
         private object designerPlaceholderDeclaration;
 
-		private new void Page_Load(System.Object sender, EventArgs e)
+		private void Page_Load(System.Object sender, EventArgs e)
 		{
 			// Filling only on the first request keeps the visitor's ticks, which view state
 			// restores on postback.

@@ -24,7 +24,7 @@ namespace WebDemos
         {
         }
 
-        private new void Page_Init(System.Object sender, EventArgs e)
+        private void Page_Init(System.Object sender, EventArgs e)
         {
             //
             // CODEGEN: この呼び出しは、ASP.NET Web フォーム デザイナで必要とされます。
@@ -36,7 +36,7 @@ namespace WebDemos
         //Web フォーム デザイナによって生成されます。
         private object designerPlaceholderDeclaration;
 
-        private new void Page_Load(System.Object sender, EventArgs e)
+        private void Page_Load(System.Object sender, EventArgs e)
         {
             // Binding only on the first request keeps the lists filled from view state on
             // postbacks; rebinding would reset any selection the visitor made.

@@ -60,7 +60,7 @@ namespace WebDemos
 		{    
 		}
 
-		private new void Page_Init(System.Object sender, EventArgs e)
+		private void Page_Init(System.Object sender, EventArgs e)
 		{
 			//
 			// CODEGEN: この呼び出しは、ASP.NET Web フォーム デザイナで必要とされます。
@@ -72,7 +72,7 @@ namespace WebDemos
 		//Web フォーム デザイナによって生成されます。
         private object designerPlaceholderDeclaration;
 
-        private new void Page_Load(System.Object sender, EventArgs e)
+        private void Page_Load(System.Object sender, EventArgs e)
 		{
 			// Items are added only on the first request; on postback the list and its selection
 			// come from view state.

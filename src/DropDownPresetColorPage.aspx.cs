@@ -60,7 +60,7 @@ namespace WebDemos
 		{    
 		}
 
-		private new void Page_Init(System.Object sender, EventArgs e)
+		private void Page_Init(System.Object sender, EventArgs e)
 		{
 			//
 			// CODEGEN: この呼び出しは、ASP.NET Web フォーム デザイナで必要とされます。
@@ -72,7 +72,7 @@ namespace WebDemos
 		//Web フォーム デザイナによって生成されます。
         private object designerPlaceholderDeclaration;
 
-        private new void Page_Load(System.Object sender, EventArgs e)
+        private void Page_Load(System.Object sender, EventArgs e)
 		{
 			// The preset and the body colour are applied only on the first request; later requests
 			// follow the visitor's choice.

@@ -22,7 +22,7 @@ namespace WebDemos
         {
         }
 
-        private new void Page_Init(System.Object sender, EventArgs e)
+        private void Page_Init(System.Object sender, EventArgs e)
         {
             //
             // CODEGEN: この呼び出しは、ASP.NET Web フォーム デザイナで必要とされます。
@@ -34,7 +34,7 @@ namespace WebDemos
         //Web フォーム デザイナによって生成されます。
         private object designerPlaceholderDeclaration;
 
-        private new void Page_Load(System.Object sender, EventArgs e)
+        private void Page_Load(System.Object sender, EventArgs e)
         {
             // Reading from the database only on the first request; postbacks restore the items
             // from view state.

@@ -63,7 +63,7 @@ namespace WebDemos
 		{    
 		}
 
-		private new void Page_Init(System.Object sender, EventArgs e)
+		private void Page_Init(System.Object sender, EventArgs e)
 		{
 			//
 			// CODEGEN: この呼び出しは、ASP.NET Web フォーム デザイナで必要とされます。
@@ -78,7 +78,7 @@ namespace WebDemos
         /// <summary>
         /// The radio button items are not filled here, so the list supplies its own items.
         /// </summary>
-        private new void Page_Load(System.Object sender, EventArgs e)
+        private void Page_Load(System.Object sender, EventArgs e)
 		{
 
 		}
