@@ -128,10 +128,8 @@ namespace WebDemos
 		{
 			Array aColors = Enum.GetValues(typeof(System.Drawing.KnownColor));
 			System.Drawing.Color aColor;
-			System.Drawing.KnownColor aName;
-			foreach (object TempLoopVar_aName in aColors)
+			foreach (System.Drawing.KnownColor aName in aColors)
 			{
-				aName = (System.Drawing.KnownColor)TempLoopVar_aName;
 				aColor = System.Drawing.Color.FromKnownColor(aName);
 				// The non-short-circuit & evaluates both tests; the result is the same as with &&
 				// since neither side has side effects.

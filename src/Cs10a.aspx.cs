@@ -116,11 +116,9 @@ namespace WebDemos
 			colors = Enum.GetValues(typeof(KnownColor));
 
 			Color itemColor;
-			KnownColor c;
 
-			foreach (object color in colors)
+			foreach (KnownColor c in colors)
 			{
-				c = (KnownColor)(Microsoft.VisualBasic.CompilerServices.IntegerType.FromObject(color));
 				itemColor = Color.FromKnownColor(c);
 
 				if (!itemColor.IsSystemColor 

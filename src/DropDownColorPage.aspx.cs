@@ -93,10 +93,8 @@ namespace WebDemos
 		{
 			Array aColors = Enum.GetValues(typeof(System.Drawing.KnownColor));
 			System.Drawing.Color aColor;
-			System.Drawing.KnownColor aName;
-			foreach (object TempLoopVar_aName in aColors)
+			foreach (System.Drawing.KnownColor aName in aColors)
 			{
-				aName = (System.Drawing.KnownColor)TempLoopVar_aName;
 				aColor = System.Drawing.Color.FromKnownColor(aName);
 				if(! aColor.IsSystemColor & (Strings.StrComp(aColor.Name, "Transparent", CompareMethod.Binary) != 0)) Items.Add(aColor.Name);
 			}
