@@ -186,7 +186,7 @@ namespace WebDemos
 				itemColor = Color.FromKnownColor(c);
 
 				if ( ! itemColor.IsSystemColor 
-					& Microsoft.VisualBasic.CompilerServices.StringType.StrCmp(itemColor.Name, "Transparent", false) != 0 )
+					& itemColor.Name != "Transparent" )
 				{
 					Items.Add(itemColor.Name);
 				}
