@@ -54,12 +54,11 @@ namespace WebDemos
         public void BindArrayList()
         {
             ArrayList a = new ArrayList();
-            ArrayList tempWith = a;
             // The list holds ListItem objects; the control takes each item's text and value from
             // the Text and Value properties named below.
-            tempWith.Add(new ListItem("black", "#000000"));
-            tempWith.Add(new ListItem("silver", "#c0c0c0"));
-            tempWith.Add(new ListItem("gray", "#808080"));
+            a.Add(new ListItem("black", "#000000"));
+            a.Add(new ListItem("silver", "#c0c0c0"));
+            a.Add(new ListItem("gray", "#808080"));
             DropDownList1.DataSource = a;
             DropDownList1.DataTextField = "Text";
             DropDownList1.DataValueField = "Value";
@@ -68,10 +67,9 @@ namespace WebDemos
         public void BindHashTable()
         {
             Hashtable a = new Hashtable();
-            Hashtable tempWith = a;
-            tempWith.Add("black", "#000000");
-            tempWith.Add("silver", "#c0c0c0");
-            tempWith.Add("gray", "#808080");
+            a.Add("black", "#000000");
+            a.Add("silver", "#c0c0c0");
+            a.Add("gray", "#808080");
             // Enumerating a Hashtable yields DictionaryEntry objects, whose Key and Value
             // properties supply the item text and value; the order of the items is not defined.
             DropDownList2.DataSource = a;
@@ -86,11 +84,10 @@ namespace WebDemos
         public void BindSortedList()
         {
             SortedList a = new SortedList();
-            SortedList tempWith = a;
             // Add throws on a duplicate key, in both this list and the Hashtable above.
-            tempWith.Add("black", "#000000");
-            tempWith.Add("silver", "#c0c0c0");
-            tempWith.Add("gray", "#808080");
+            a.Add("black", "#000000");
+            a.Add("silver", "#c0c0c0");
+            a.Add("gray", "#808080");
             DropDownList3.DataSource = a;
             DropDownList3.DataTextField = "Key";
             DropDownList3.DataValueField = "Value";
