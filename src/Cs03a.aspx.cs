@@ -62,13 +62,9 @@ namespace WebDemos
 
 		private void BindList()
 		{
-			 ListItemCollection itms;
-
-			 itms = RadioButtonList1.Items;
-			 itms.Add(new ListItem("red", "#ff0000"));
-			 itms.Add(new ListItem("green", "#008000"));
-			 itms.Add(new ListItem("blue", "#0000ff"));
-			 itms = null;
+			 RadioButtonList1.Items.Add(new ListItem("red", "#ff0000"));
+			 RadioButtonList1.Items.Add(new ListItem("green", "#008000"));
+			 RadioButtonList1.Items.Add(new ListItem("blue", "#0000ff"));
 		}
 	}
 }

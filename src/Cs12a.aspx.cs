@@ -132,13 +132,9 @@ namespace WebDemos
 			String strSQL;
 
 			strSQL = "Select top 10 * From Customers";
-			DataGrid oGrid;
-			oGrid = DataGrid1;
-			oGrid.DataSource = CreateDataSet(strSQL);
-			oGrid.DataKeyField = "CustomerID";
-			oGrid.DataBind();
-
-			oGrid = null;
+			DataGrid1.DataSource = CreateDataSet(strSQL);
+			DataGrid1.DataKeyField = "CustomerID";
+			DataGrid1.DataBind();
 		}
 
 		public DataSet CreateDataSet(String strSQL) 

@@ -109,14 +109,11 @@ namespace WebDemos
 		{
 			
 			String strSQL;
-			DataGrid oGrid;
 
 			strSQL = "Select top 10 * From Customers";
-			oGrid = DataGrid1;
-			oGrid.DataSource = CreateDataSet(strSQL);
-			oGrid.DataKeyField = "CustomerID";
-			oGrid.DataBind();
-			oGrid = null;
+			DataGrid1.DataSource = CreateDataSet(strSQL);
+			DataGrid1.DataKeyField = "CustomerID";
+			DataGrid1.DataBind();
 		}
 
 		public DataSet CreateDataSet(string strSQL) 

@@ -44,13 +44,12 @@ namespace WebDemos
         public void BindList()
         {
             string strSQL = "Select * From tblColorNames";
-            ListBox controlToBind = ListBox1;
             // The reader is forward-only and can be enumerated once, so DataBind must run before
             // anything else reads from it.
-            controlToBind.DataSource = CreateDataReader(strSQL);
-            controlToBind.DataTextField = "ColorName";
-            controlToBind.DataValueField = "ColorValue";
-            controlToBind.DataBind();
+            ListBox1.DataSource = CreateDataReader(strSQL);
+            ListBox1.DataTextField = "ColorName";
+            ListBox1.DataValueField = "ColorValue";
+            ListBox1.DataBind();
         }
 
         /// <summary>

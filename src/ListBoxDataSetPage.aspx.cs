@@ -46,11 +46,10 @@ namespace WebDemos
         public void BindList()
         {
             string strSQL = "Select * From tblColorNames";
-            ListBox controlToBind = ListBox1;
-            controlToBind.DataSource = CreateDataSet(strSQL);
-            controlToBind.DataTextField = "ColorName";
-            controlToBind.DataValueField = "ColorValue";
-            controlToBind.DataBind();
+            ListBox1.DataSource = CreateDataSet(strSQL);
+            ListBox1.DataTextField = "ColorName";
+            ListBox1.DataValueField = "ColorValue";
+            ListBox1.DataBind();
         }
 
         /// <summary>
