@@ -143,9 +143,9 @@ namespace WebDemos
 			OleDbDataAdapter dbAdapter; 
 			DataSet dbDataSet; 
 
-			String strProvider = String.Format("PROVIDER=Microsoft.Jet.OLEDB.4.0;DATA Source={0}", Server.MapPath("~/webdb/Nwind.mdb"));
+			String strConn = String.Format("PROVIDER=Microsoft.Jet.OLEDB.4.0;DATA Source={0}", Server.MapPath("~/webdb/Nwind.mdb"));
     
-			dbConnection = new OleDbConnection(strProvider);
+			dbConnection = new OleDbConnection(strConn);
 			dbAdapter = new OleDbDataAdapter(strSQL, dbConnection);
 			dbDataSet = new DataSet();
 			dbAdapter.Fill(dbDataSet);

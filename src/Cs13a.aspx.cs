@@ -118,10 +118,10 @@ namespace WebDemos
 
 		public DataSet CreateDataSet(string strSQL) 
 		{
-			string strProvider = String.Format("PROVIDER=Microsoft.Jet.OLEDB.4.0;DATA Source={0}",
+			string strConn = String.Format("PROVIDER=Microsoft.Jet.OLEDB.4.0;DATA Source={0}",
 				Server.MapPath("~/webdb/Nwind.mdb"));
     
-			OleDbConnection dbConnection = new OleDbConnection(strProvider);
+			OleDbConnection dbConnection = new OleDbConnection(strConn);
 
 			OleDbDataAdapter dbAdapter = new OleDbDataAdapter(strSQL, dbConnection);
 			DataSet dbDataSet = new DataSet();

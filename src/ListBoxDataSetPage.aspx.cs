@@ -60,14 +60,14 @@ namespace WebDemos
         {
             string strConn;
             System.Data.OleDb.OleDbConnection myConnection;
-            System.Data.OleDb.OleDbDataAdapter objCMD;
+            System.Data.OleDb.OleDbDataAdapter objAdapter;
             DataSet ds;
 
             strConn = string.Format("PROVIDER={0};DATA Source={1}", "Microsoft.Jet.OLEDB.4.0", Server.MapPath("~/webdb/Nwind.mdb"));
             myConnection = new System.Data.OleDb.OleDbConnection(strConn);
-            objCMD = new System.Data.OleDb.OleDbDataAdapter(strSQL, myConnection);
+            objAdapter = new System.Data.OleDb.OleDbDataAdapter(strSQL, myConnection);
             ds = new DataSet();
-            objCMD.Fill(ds);
+            objAdapter.Fill(ds);
             return ds;
         }
     }
