@@ -84,8 +84,8 @@ namespace WebDemos
 		}
 
         /// <summary>
-        /// Runs on a postback after the selection changes; the body keeps the new colour only for
-        /// that response.
+        /// Runs on a postback after the selection changes; view state keeps the body's new colour on
+        /// later postbacks.
         /// </summary>
         private void RadioButtonList1_SelectedIndexChanged(object sender, EventArgs e)
         {
